@@ -1,0 +1,121 @@
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+using System.ComponentModel;
+using System;
+
+namespace Model
+{
+	/// <summary>
+	/// Grants a project user one menu. MenuId mirrors the Sys_Menu reference.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Project_UserPower")]
+	public class Project_UserPower : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private string _UserPowerId;
+		
+		private string _MenuId;
+		
+		private EntityRef<Sys_Menu> _Sys_Menu;
+		
+		public Project_UserPower()
+		{
+			this._Sys_Menu = default(EntityRef<Sys_Menu>);
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserPowerId", DbType="NVarChar(50) NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
+		public string UserPowerId
+		{
+			get
+			{
+				return this._UserPowerId;
+			}
+			set
+			{
+				if ((this._UserPowerId != value))
+				{
+					this.SendPropertyChanging();
+					this._UserPowerId = value;
+					this.SendPropertyChanged("UserPowerId");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MenuId", DbType="NVarChar(50)")]
+		public string MenuId
+		{
+			get
+			{
+				return this._MenuId;
+			}
+			set
+			{
+				if ((this._MenuId != value))
+				{
+					if (this._Sys_Menu.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._MenuId = value;
+					this.SendPropertyChanged("MenuId");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="FK_Project_UserPower_Sys_Menu", Storage="_Sys_Menu", ThisKey="MenuId", OtherKey="MenuId", IsForeignKey=true)]
+		public Sys_Menu Sys_Menu
+		{
+			get
+			{
+				return this._Sys_Menu.Entity;
+			}
+			set
+			{
+				Sys_Menu previousValue = this._Sys_Menu.Entity;
+				if (((previousValue != value) 
+							|| (this._Sys_Menu.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Sys_Menu.Entity = null;
+						previousValue.Project_UserPower.Remove(this);
+					}
+					this._Sys_Menu.Entity = value;
+					if ((value != null))
+					{
+						value.Project_UserPower.Add(this);
+						this._MenuId = value.MenuId;
+					}
+					else
+					{
+						this._MenuId = default(string);
+					}
+					this.SendPropertyChanged("Sys_Menu");
+				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}
