@@ -63,7 +63,7 @@ namespace Example
 		{
 			foreach (Sys_Role role in db.GetTable<Sys_Role>())
 			{
-				Console.WriteLine($"Role {role.RoleName}: menus {string.Join(", ", role.Sys_RolePower.Select(p => p.Sys_Menu.MenuName))}; button powers on {string.Join(", ", role.Sys_ButtonPower.Select(b => b.Sys_Menu.MenuName))}");
+				Console.WriteLine($"Role {role.RoleName}: menus {string.Join(", ", role.Sys_RolePower.Select(p => p.Sys_Menu.MenuName))}; button powers on {string.Join(", ", role.Sys_ButtonPower.Select(b => b.Sys_Menu?.MenuName))}");
 			}
 			foreach (Sys_User user in db.GetTable<Sys_User>())
 			{

@@ -69,13 +69,13 @@ CREATE TABLE dbo.Sys_Menu (
 
 CREATE TABLE dbo.Sys_User (
 	UserId NVarChar(50) NOT NULL,
-	RoleId NVarChar(50),
+	RoleId NVarChar(50) REFERENCES Sys_Role (RoleId),
 	PRIMARY KEY (UserId)
 );
 
 CREATE TABLE dbo.Sys_Log (
 	LogId NVarChar(50) NOT NULL,
-	UserId NVarChar(50),
+	UserId NVarChar(50) REFERENCES Sys_User (UserId),
 	ProjectId NVarChar(50),
 	OperationTime DateTime,
 	Ip NVarChar(20),
@@ -87,54 +87,54 @@ CREATE TABLE dbo.Sys_Log (
 
 CREATE TABLE dbo.Sys_RolePower (
 	RolePowerId NVarChar(50) NOT NULL,
-	RoleId NVarChar(50) NOT NULL,
-	MenuId NVarChar(50) NOT NULL,
+	RoleId NVarChar(50) NOT NULL REFERENCES Sys_Role (RoleId),
+	MenuId NVarChar(50) NOT NULL REFERENCES Sys_Menu (MenuId),
 	PRIMARY KEY (RolePowerId)
 );
 
 CREATE TABLE dbo.Sys_ButtonPower (
 	ButtonPowerID NVarChar(50) NOT NULL,
-	RoleId NVarChar(50),
-	MenuId NVarChar(50),
+	RoleId NVarChar(50) REFERENCES Sys_Role (RoleId),
+	MenuId NVarChar(50) REFERENCES Sys_Menu (MenuId),
 	ButtonToMenuId NVarChar(50),
 	PRIMARY KEY (ButtonPowerID)
 );
 
 CREATE TABLE dbo.ButtonToMenu (
 	ButtonToMenuId NVarChar(50) NOT NULL,
-	MenuId NVarChar(50),
+	MenuId NVarChar(50) REFERENCES Sys_Menu (MenuId),
 	PRIMARY KEY (ButtonToMenuId)
 );
 
 CREATE TABLE dbo.Project_User (
 	ProjectUserId NVarChar(50) NOT NULL,
-	RoleId NVarChar(50),
+	RoleId NVarChar(50) REFERENCES Sys_Role (RoleId),
 	PRIMARY KEY (ProjectUserId)
 );
 
 CREATE TABLE dbo.Project_RolePower (
 	RolePowerId NVarChar(50) NOT NULL,
-	RoleId NVarChar(50),
-	MenuId NVarChar(50),
+	RoleId NVarChar(50) REFERENCES Sys_Role (RoleId),
+	MenuId NVarChar(50) REFERENCES Sys_Menu (MenuId),
 	PRIMARY KEY (RolePowerId)
 );
 
 CREATE TABLE dbo.Project_RoleButtonPower (
 	RoleButtonPowerId NVarChar(50) NOT NULL,
-	RoleId NVarChar(50),
-	MenuId NVarChar(50),
+	RoleId NVarChar(50) REFERENCES Sys_Role (RoleId),
+	MenuId NVarChar(50) REFERENCES Sys_Menu (MenuId),
 	PRIMARY KEY (RoleButtonPowerId)
 );
 
 CREATE TABLE dbo.Project_UserPower (
 	UserPowerId NVarChar(50) NOT NULL,
-	MenuId NVarChar(50),
+	MenuId NVarChar(50) REFERENCES Sys_Menu (MenuId),
 	PRIMARY KEY (UserPowerId)
 );
 
 CREATE TABLE dbo.Project_UserButtonPower (
 	UserButtonPowerId NVarChar(50) NOT NULL,
-	MenuId NVarChar(50),
+	MenuId NVarChar(50) REFERENCES Sys_Menu (MenuId),
 	PRIMARY KEY (UserButtonPowerId)
 );
 

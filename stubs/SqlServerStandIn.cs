@@ -34,7 +34,7 @@ namespace Model
 			this._Sqlite.Open();
 			using (SqliteCommand command = this._Sqlite.CreateCommand())
 			{
-				command.CommandText = "ATTACH DATABASE @path AS dbo";
+				command.CommandText = "PRAGMA foreign_keys = ON; ATTACH DATABASE @path AS dbo";
 				command.Parameters.AddWithValue("@path", this._Path);
 				command.ExecuteNonQuery();
 				command.CommandText = "SELECT count(*) FROM dbo.sqlite_master WHERE type = 'table'";
@@ -158,6 +158,18 @@ namespace Model
 			public override void Rollback()
 			{
 				this.Sqlite.Rollback();
+			}
+			
+			/// <summary>
+			/// Rolls back a transaction that was neither committed nor rolled back, as SQL Server does.
+			/// </summary>
+			protected override void Dispose(bool disposing)
+			{
+				if (disposing)
+				{
+					this.Sqlite.Dispose();
+				}
+				base.Dispose(disposing);
 			}
 		}
 		

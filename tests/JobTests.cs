@@ -1,3 +1,4 @@
+using System.Data.Common;
 using System.Data.Linq;
 using System.Linq;
 using System;
@@ -50,6 +51,15 @@ namespace Tests
 			{
 				Assert.Equal("Meter", db.GetTable<Sys_Const>().First(c => c.ID == "c2").ConstText);
 				Assert.Equal(new[] { "c2", "c3" }, db.GetTable<Sys_Const>().OrderBy(c => c.ID).Select(c => c.ID));
+				// A caller's transaction disposed without Commit takes its insert back, as on SQL Server.
+				using (DbTransaction transaction = this.standIn.BeginTransaction())
+				{
+					db.Transaction = transaction;
+					db.GetTable<Sys_Const>().InsertOnSubmit(new Sys_Const { ID = "c4" });
+					db.SubmitChanges();
+				}
+				db.Transaction = null;
+				Assert.Equal(2, db.GetTable<Sys_Const>().Count());
 			}
 		}
 		
@@ -151,6 +161,13 @@ namespace Tests
 				Sys_Menu batches = db.GetTable<Sys_Menu>().Single(m => m.MenuId == "m2");
 				Assert.Same(role, batches.Project_RolePower.Single().Sys_Role);
 				Assert.Equal("pub1", batches.Project_UserButtonPower.Single().UserButtonPowerId);
+				// A menu that still has powers is refused on delete, as the links' NO ACTION rule says.
+				db.GetTable<Sys_Menu>().DeleteOnSubmit(batches);
+				Assert.ThrowsAny<DbException>(() => db.SubmitChanges());
+			}
+			using (DataContext db = this.NewContext())
+			{
+				Assert.Equal(2, db.GetTable<Sys_Menu>().Count());
 			}
 		}
 		
